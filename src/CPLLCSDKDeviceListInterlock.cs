@@ -28,7 +28,7 @@ namespace SOLNOTEC.SDK.Device
 
         public void setMode(string mode)
         {
-            onConsole?.Invoke($"[{Name}].mode[{mode}");
+            onConsole?.Invoke($"[{Name}].mode[{mode}]");
 
             (_list as CPLLCSDKExtensionUIListInterlock)?.setMode(mode);
         }

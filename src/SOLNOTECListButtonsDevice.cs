@@ -1,0 +1,12 @@
+namespace SOLNOTEC.BaseClass
+{
+    public interface ICPLLCOwner
+    {
+    }
+
+    public class SOLNOTECListButtonsDevice
+    {
+        public string Name;
+        public int coverType;
+    }
+}
